@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using ImgToVol2;
+using ImgToVol2.Properties;
 using Xunit;
 
 namespace Tests
@@ -89,7 +90,7 @@ namespace Tests
                     .Select( n => Ui.Get<Control>( f, n ).Enabled ).ToArray( );
                 f.Close( );
             } );
-            typeof( ImgToVol ).Assembly.GetType( "ImgToVol2.Program" ).GetMethod( "Main", ( System.Reflection.BindingFlags )40 ).Invoke( null, null );
+            Ui.Call( typeof( Program ), "Main", new object[0] );
 
             Assert.Equal( new[] { "Name", "Size", "Path" }, columns );
             Assert.All( enabled, Assert.False );
@@ -102,7 +103,7 @@ namespace Tests
             File.WriteAllText( bad, "not an image" );
             System.Collections.Generic.List<string> shown = Ui.Answer( Ui.Reply( DialogResult.OK ) );
             Drop( bad );
-            Assert.Equal( new[] { "Image conversion error|None of the images could be converted." }, shown );
+            Assert.Equal( new[] { Resources.ERROR_IMGCONV_TITLE + "|" + Resources.ERROR_IMGCONV_MSG }, shown );
             Assert.Empty( List.Items );
 
             string[] files = Load3( );

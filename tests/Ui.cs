@@ -20,7 +20,8 @@ namespace Tests
 
         public static object Call( object o, string name, params object[] args )
         {
-            return o.GetType( ).GetMethod( name, All ).Invoke( o, args );
+            Type type = o as Type ?? o.GetType( );
+            return type.GetMethod( name, All ).Invoke( o is Type ? null : o, args );
         }
 
         public static T Get<T>( object o, string name )
@@ -40,8 +41,9 @@ namespace Tests
 
         static Timer timer;
 
-        // Each form that opens from now on is handed to the next step, and one that opens after
-        // the last step is closed; a message box's "title|text" is added to the list returned.
+        // Each form that opens from now on is handed to the next step, run from the form's message
+        // loop, and one that opens after the last step is closed. The list returned names each
+        // form: a message box as "title|text", another form by its type.
         public static List<string> Answer( params Action<Form>[] steps )
         {
             if ( timer != null ) timer.Dispose( );
@@ -55,9 +57,9 @@ namespace Tests
                 {
                     if ( !f.Visible || !seen.Add( f ) ) continue;
                     FieldInfo text = f.GetType( ).GetField( "msgbox_text", All );
-                    if ( text != null ) shown.Add( f.Text + "|" + text.GetValue( f ) );
-                    if ( queue.Count == 0 ) f.Close( );
-                    else queue.Dequeue( )( f );
+                    shown.Add( text != null ? f.Text + "|" + text.GetValue( f ) : f.GetType( ).Name );
+                    Action<Form> step = queue.Count > 0 ? queue.Dequeue( ) : g => g.Close( );
+                    f.BeginInvoke( step, f );
                 }
             };
             timer.Start( );
