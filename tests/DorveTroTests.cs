@@ -111,21 +111,33 @@ namespace Tests
 
         // --- start ---
 
-        [Fact]
-        public void Main_without_install_folder_shows_the_error_and_opens_no_window( )
+        // Runs Program.Main with HKLM DIR set to the value given (null: no DIR), then puts back the
+        // value that was there.
+        static void Main_withDir( string value, params string[] args )
         {
-            object dir = Registry.GetValue( "HKEY_LOCAL_MACHINE\\" + Params.mavsexe_regkey, "DIR", null );
-            using ( RegistryKey rk = Registry.LocalMachine.CreateSubKey( Params.mavsexe_regkey ) ) rk.DeleteValue( "DIR", false );
+            string key = "HKEY_LOCAL_MACHINE\\" + Params.mavsexe_regkey;
+            object installed = Registry.GetValue( key, "DIR", null );
+            using ( RegistryKey rk = Registry.LocalMachine.CreateSubKey( Params.mavsexe_regkey ) )
+            {
+                if ( value == null ) rk.DeleteValue( "DIR", false );
+                else rk.SetValue( "DIR", value );
+            }
             try
             {
-                var shown = Ui.Answer( Ui.Reply( DialogResult.OK ) );
-                Ui.Call( typeof( Program ), "Main", new object[] { new string[0] } );
-                Assert.Equal( new[] { Message( R.ERROR, R.ERROR_INSTALL_FOLDER_NOT_FOUND ) }, shown );
+                Ui.Call( typeof( Program ), "Main", new object[] { args } );
             }
             finally
             {
-                if ( dir != null ) Registry.SetValue( "HKEY_LOCAL_MACHINE\\" + Params.mavsexe_regkey, "DIR", dir );
+                if ( installed != null ) Registry.SetValue( key, "DIR", installed );
             }
+        }
+
+        [Fact]
+        public void Main_without_install_folder_shows_the_error_and_opens_no_window( )
+        {
+            var shown = Ui.Answer( Ui.Reply( DialogResult.OK ) );
+            Main_withDir( null );
+            Assert.Equal( new[] { Message( R.ERROR, R.ERROR_INSTALL_FOLDER_NOT_FOUND ) }, shown );
         }
 
         [Theory]
@@ -133,13 +145,12 @@ namespace Tests
         [InlineData( new[] { "-en" }, "en", "Title" )]
         public void Main_opens_the_main_window_in_the_chosen_language( string[] args, string culture, string title )
         {
-            Registry.SetValue( "HKEY_LOCAL_MACHINE\\" + Params.mavsexe_regkey, "DIR", host );
             CultureInfo before = Thread.CurrentThread.CurrentUICulture;
             string column = null;
             try
             {
                 Ui.Answer( f => { column = Ui.Get<ColumnHeader>( f, "title_column" ).Text; f.Close( ); } );
-                Ui.Call( typeof( Program ), "Main", new object[] { args } );
+                Main_withDir( host, args );
                 Assert.Equal( culture, Thread.CurrentThread.CurrentUICulture.Name );
             }
             finally
