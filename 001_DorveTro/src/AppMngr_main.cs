@@ -18,6 +18,9 @@ namespace DorveTro
         // vファイル内のデータファイルパス(「\」か「/」を含むダブルクォート文字列)
         private static readonly Regex DataPath_regex = new Regex( "\"([^\"]*[\\\\/][^\"]*)\"" );
 
+        // vファイルの文字コード
+        private static readonly Encoding Vfile_encoding = Encoding.GetEncoding( "shift_jis" );
+
         public AppMngr_main( )
         {
             InitializeComponent( );
@@ -105,12 +108,11 @@ namespace DorveTro
         // vファイル内の文字列を置換してshift_jisで書き戻し、置換した数を返す
         private Int32 Replace_inVfile( String vfile, String oldStr, String newStr )
         {
-            Encoding sjis = Encoding.GetEncoding( "shift_jis" );
-            String text = File.ReadAllText( vfile, sjis );
+            String text = File.ReadAllText( vfile, Vfile_encoding );
             Int32 count = Regex.Matches( text, Regex.Escape( oldStr ) ).Count;
             if ( count > 0 )
             {
-                File.WriteAllText( vfile, text.Replace( oldStr, newStr ), sjis );
+                File.WriteAllText( vfile, text.Replace( oldStr, newStr ), Vfile_encoding );
             }
             return count;
         }
@@ -124,7 +126,7 @@ namespace DorveTro
             {
                 return;
             }
-            foreach ( Match m in DataPath_regex.Matches( File.ReadAllText( vfile, Encoding.GetEncoding( "shift_jis" ) ) ) )
+            foreach ( Match m in DataPath_regex.Matches( File.ReadAllText( vfile, Vfile_encoding ) ) )
             {
                 if ( path_listView.FindItemWithText( m.Groups[1].Value ) == null )
                 {
