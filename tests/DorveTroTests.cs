@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -14,7 +15,42 @@ using R = DorveTro.Properties.Resources;
 
 namespace Tests
 {
-    public class DorveTroTests : IDisposable
+    // Keeps what the user had under HKCU\Software\DorveTro: saved before the DorveTro tests and
+    // written back after them.
+    public class UserKeys : IDisposable
+    {
+        const string Key = "Software\\DorveTro";
+        readonly List<Tuple<string, string, object, RegistryValueKind>> saved = new List<Tuple<string, string, object, RegistryValueKind>>( );
+
+        public UserKeys( ) { Save( Key ); }
+
+        void Save( string path )
+        {
+            using ( RegistryKey rk = Registry.CurrentUser.OpenSubKey( path ) )
+            {
+                if ( rk == null ) return;
+                saved.Add( Tuple.Create( path, ( string )null, ( object )null, RegistryValueKind.Unknown ) );
+                foreach ( string name in rk.GetValueNames( ) )
+                    saved.Add( Tuple.Create( path, name, rk.GetValue( name, null, RegistryValueOptions.DoNotExpandEnvironmentNames ), rk.GetValueKind( name ) ) );
+                foreach ( string sub in rk.GetSubKeyNames( ) ) Save( path + "\\" + sub );
+            }
+        }
+
+        public void Dispose( )
+        {
+            Registry.CurrentUser.DeleteSubKeyTree( Key, false );
+            foreach ( var v in saved )
+            {
+                using ( RegistryKey rk = Registry.CurrentUser.CreateSubKey( v.Item1 ) )
+                {
+                    if ( v.Item2 != null ) rk.SetValue( v.Item2, v.Item3, v.Item4 );
+                    rk.Flush( );
+                }
+            }
+        }
+    }
+
+    public class DorveTroTests : IDisposable, IClassFixture<UserKeys>
     {
         readonly string dir = Path.Combine( Path.GetTempPath( ), "DorveTroTests" );
         readonly string host = Path.Combine( Ui.Repo, "stubs", "host" );
@@ -111,8 +147,8 @@ namespace Tests
 
         // --- start ---
 
-        // Runs Program.Main with HKLM DIR set to the value given (null: no DIR), then puts back the
-        // value that was there.
+        // Runs Program.Main with HKLM DIR set to the value given (null: no DIR), then puts DIR back
+        // as it was: the earlier value, or none.
         static void Main_withDir( string value, params string[] args )
         {
             string key = "HKEY_LOCAL_MACHINE\\" + Params.mavsexe_regkey;
@@ -128,7 +164,11 @@ namespace Tests
             }
             finally
             {
-                if ( installed != null ) Registry.SetValue( key, "DIR", installed );
+                using ( RegistryKey rk = Registry.LocalMachine.CreateSubKey( Params.mavsexe_regkey ) )
+                {
+                    if ( installed == null ) rk.DeleteValue( "DIR", false );
+                    else rk.SetValue( "DIR", installed );
+                }
             }
         }
 
