@@ -116,6 +116,29 @@ namespace Tests
             Assert.All( new[] { "Up_btn", "Down_btn", "Del_btn", "Clr_btn", "OutVol_btn", "OutCoord_check" }, n => Assert.True( C<Control>( n ).Enabled ) );
         }
 
+        [Fact]
+        public void Images_sharing_a_base_name_stay_apart_with_the_converter_in_a_folder_with_spaces( )
+        {
+            string conv = Path.Combine( Directory.CreateDirectory( Path.Combine( dir, "conv dir" ) ).FullName, "imgconv.exe" );
+            File.Copy( Path.Combine( Ui.Out, "imgconv.exe" ), conv );
+            Ui.Set( form, "imgconv_path", conv );
+            Ui.Set( form, "newimgconv_path", conv );
+            Directory.CreateDirectory( Path.Combine( dir, "sub" ) );
+            string[] files = { Image( "a.png", 0 ), Image( "a.bmp", 1 ), Image( Path.Combine( "sub", "a.png" ), 2 ) };
+            System.Collections.Generic.List<string> shown = Ui.Answer( );
+            Drop( files );
+
+            Assert.Empty( shown );
+            int[] k = List.Items.Cast<ListViewItem>( ).Select( i => Array.IndexOf( files, i.SubItems[2].Text ) ).ToArray( );
+            Assert.Equal( new[] { 0, 1, 2 }, k.OrderBy( j => j ) );
+            for ( int i = 0; i < 3; i++ )
+                using ( FileStream fs = File.OpenRead( List.Items[i].SubItems[3].Text ) )
+                using ( Bitmap bmp = new Bitmap( fs ) )
+                    Assert.Equal( Gray( k[i], 0, 0 ), bmp.GetPixel( 0, 0 ).R );
+            byte[] val = File.ReadAllBytes( Path.Combine( Path.GetDirectoryName( Export( ) ), "vol_val.dat" ) );
+            Assert.Equal( k.Select( j => Gray( j, 0, 2 ) ), new[] { 0, 12, 24 }.Select( o => val[o] ) );
+        }
+
         string[] Names( ) { return List.Items.Cast<ListViewItem>( ).Select( i => i.Text ).ToArray( ); }
 
         void Select( params int[] indices )

@@ -42,8 +42,8 @@ namespace ImgToVol2
         private String imgconv_path = Application.StartupPath + "\\imgconv.exe";
         private String newimgconv_path = Application.StartupPath + "\\newiconv.exe";
 
-        // Temp path
-        private String Temp_path = Path.GetTempPath() + "ImgToVolTmp";
+        // Temp path (one per running instance)
+        private String Temp_path = Path.GetTempPath() + "ImgToVolTmp" + Process.GetCurrentProcess().Id;
 
         // 出力ファイル構成(チェックされている時true)
         private Boolean out_onefile_flag = false;
@@ -75,6 +75,8 @@ namespace ImgToVol2
         private void input_ImgFiles(String[] filenames)
         {
             Boolean first_flag = false;
+            // 変換・読込に失敗したファイルがあるか
+            Boolean err_flag = false;
             // 読込を最初に行うか
             if (listView.Items.Count == 0)
             {
@@ -100,20 +102,19 @@ namespace ImgToVol2
 
             foreach (String fName in filenames)
             {
-                // A file that fails to convert or open is skipped silently. The warning below only
-                // appears when the list ends up empty.
+                // A file that fails to convert or open is skipped, and the warning below tells so.
                 try
                 {
-                    // Temp files are named from the input's base name only, so inputs that share
-                    // one, such as a.png and a.jpg, map to the same temp file. These paths must
-                    // match those built in Create_BatchConv.
-                    String fpath = Temp_path + "\\" + Path.GetFileNameWithoutExtension(fName) + ".bmp";
-                    String xpath = Temp_path + "\\" + Path.GetFileNameWithoutExtension(fName) + ".x";
+                    // These paths must match those built in Create_BatchConv.
+                    String fpath = Temp_basePath(fName) + ".bmp";
+                    String xpath = Temp_basePath(fName) + ".x";
 
                     // 画像の寸法を保存しておく
-                    FileStream fs_temp = new FileStream(fpath, FileMode.Open, FileAccess.Read);
-                    Image img_temp = Bitmap.FromStream(fs_temp) as Bitmap;
-                    fs_temp.Dispose();
+                    Image img_temp;
+                    using (FileStream fs_temp = new FileStream(fpath, FileMode.Open, FileAccess.Read))
+                    {
+                        img_temp = Bitmap.FromStream(fs_temp) as Bitmap;
+                    }
                     String imgsize = img_temp.Width.ToString() + "x" + img_temp.Height.ToString();
 
                     // リストビューにファイル名を挿入
@@ -129,6 +130,7 @@ namespace ImgToVol2
                 }
                 catch
                 {
+                    err_flag = true;
                 }
             }
 
@@ -136,11 +138,14 @@ namespace ImgToVol2
 
 
             // リストビューにファイル名が挿入できなかった場合
-            if (listView.Items.Count == 0)
+            if (err_flag || listView.Items.Count == 0)
             {
                 MessageBox.Show(Resources.ERROR_IMGCONV_MSG, Resources.ERROR_IMGCONV_TITLE,
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
+                if (listView.Items.Count == 0)
+                {
+                    return;
+                }
             }
 
             // 決めた一時画像ファイルの名前を読み込む
@@ -243,6 +248,7 @@ namespace ImgToVol2
 
             // プロセスが終了するまで待機する
             p.WaitForExit();
+            p.Dispose();
 
         }// Run_imgconvProcess()
 
@@ -323,6 +329,15 @@ namespace ImgToVol2
         }// ImgToVol_coreFunc()
 
 
+        // 入力ファイルの一時ファイルパス(拡張子なし)
+        private String Temp_basePath(String fName)
+        {
+            // The hash of the full path keeps inputs that share a base name, such as a.png and
+            // a.jpg or a.png in two folders, on temp files of their own.
+            return Temp_path + "\\" + Path.GetFileNameWithoutExtension(fName) + "_" + fName.GetHashCode().ToString("X8");
+        }// Temp_basePath()
+
+
         // バッチファイルを生成する(filenames:入力ファイル群, BMP_flag( false:fld, true:bmp ))
         private void Create_BatchConv(String[] filenames, Boolean BMP_flag)
         {
@@ -351,13 +366,13 @@ namespace ImgToVol2
             {
                 if (BMP_flag)
                 {
-                    tempPath = Temp_path + "\\" + Path.GetFileNameWithoutExtension(fName) + ".bmp";
+                    tempPath = Temp_basePath(fName) + ".bmp";
                     // Both paths are quoted so spaces in folder names survive cmd parsing.
                     inOutPath = "\"" + fName + "\" \"" + tempPath + "\"";
                 }
                 else
                 {
-                    tempPath = Temp_path + "\\" + Path.GetFileNameWithoutExtension(fName) + ".x";
+                    tempPath = Temp_basePath(fName) + ".x";
                     // The output is given with an AVS: prefix so the converter writes the .x file
                     // that ImgToVol_coreFunc reads.
                     inOutPath = "\"" + fName + "\" AVS:\"" + tempPath + "\"";
@@ -378,7 +393,8 @@ namespace ImgToVol2
                     batPath = imgconv_path;
                 }
 
-                String dotCmd = batPath + " " + inOutPath + "\r\n";
+                // The converter path is quoted too, for an install folder with spaces.
+                String dotCmd = "\"" + batPath + "\" " + inOutPath + "\r\n";
 
                 oSb.Append(dotCmd);
 
@@ -966,7 +982,7 @@ namespace ImgToVol2
             String FullPath = Path.Combine(SrcLocate, HelpFile_path);
 
             // hh.exe opens the topic given in the form file.chm::/path.
-            Process.Start("hh.exe", FullPath);
+            Process.Start("hh.exe", "\"" + FullPath + "\"");
         }// qHelp_btn_Click()
 
 
@@ -988,8 +1004,8 @@ namespace ImgToVol2
             if (Directory.Exists(Temp_path))
             {
                 // The whole temp folder is deleted recursively, including the batch files and
-                // every converted image. Its name is fixed under the system temp path, so every
-                // running instance uses and deletes the same folder.
+                // every converted image. Its name carries the process ID, so other running
+                // instances keep their own folders.
                 Directory.Delete(Temp_path, true);
             }
         }// ImgToVol_FormClosing()
