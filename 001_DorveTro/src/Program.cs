@@ -34,8 +34,10 @@ namespace DorveTro
                 }
             }
 
-            // Every NullReferenceException from here on, including one raised while the main
-            // window runs, ends in the install-folder message.
+            // Only the two NullReferenceExceptions thrown below for a missing key or DIR value end
+            // in the install-folder message; one raised later, as from the main window, is not
+            // caught here.
+            Boolean mavsdir_flag = false;
             try
             {
                 //MAVSフォルダパスの取得
@@ -48,11 +50,12 @@ namespace DorveTro
                 }
 
                 Params.MAVS_location = ( string )rk.GetValue( "DIR" );
+                rk.Close( );
                 if ( Params.MAVS_location == null )
                 {
                     throw new System.NullReferenceException( );
                 }
-                rk.Close( );
+                mavsdir_flag = true;
                 // For example, a DIR of C:\MAVS gives C:\MAVS\BIN\MicroAVS.exe.
                 Params.mavsexe_path = Params.MAVS_location + "\\BIN\\MicroAVS.exe";
 
@@ -102,7 +105,7 @@ namespace DorveTro
                 Application.SetCompatibleTextRenderingDefault( false );
                 Application.Run( new AppMngr_main( ) );
             }
-            catch ( NullReferenceException )
+            catch ( NullReferenceException ) when ( !mavsdir_flag )
             {
                 System.Windows.Forms.MessageBox.Show( Properties.Resources.ERROR_INSTALL_FOLDER_NOT_FOUND,
                     Properties.Resources.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error );
