@@ -135,7 +135,8 @@ namespace Tests
                 using ( FileStream fs = File.OpenRead( List.Items[i].SubItems[3].Text ) )
                 using ( Bitmap bmp = new Bitmap( fs ) )
                     Assert.Equal( Gray( k[i], 0, 0 ), bmp.GetPixel( 0, 0 ).R );
-            byte[] val = File.ReadAllBytes( Path.Combine( Path.GetDirectoryName( Export( ) ), "vol_val.dat" ) );
+            Export( );
+            byte[] val = File.ReadAllBytes( Path.Combine( dir, "vol_val.dat" ) );
             Assert.Equal( k.Select( j => Gray( j, 0, 2 ) ), new[] { 0, 12, 24 }.Select( o => val[o] ) );
         }
 
