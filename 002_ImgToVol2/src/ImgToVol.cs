@@ -461,7 +461,7 @@ namespace ImgToVol2
                 this.Ymax_text.Text = coord_max[1].ToString("G8");
                 this.Zmax_text.Text = coord_max[2].ToString("G8");
             }
-        }// OutCoord_check_CheckendChanged
+        }// OutCoord_check_CheckedChanged()
 
 
         // coord_minX/Y/Zの更新処理
@@ -904,7 +904,7 @@ namespace ImgToVol2
                     // Only the slice count changes; dims[0] and dims[1] stay those of the first
                     // image loaded.
                     dims[2] = listView.Items.Count;
-                    FLDsize_label.Text = "FLDsize: " + +dims[0] + "x" + dims[1] + "x" + dims[2];
+                    FLDsize_label.Text = "FLDsize: " + dims[0] + "x" + dims[1] + "x" + dims[2];
                 }
                 // listView.SelectedIndexChanged 一時無効化を戻す
                 del_flag = false;
